@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class SecondaryFireScript : MonoBehaviour {
 
+	public bool animation_bool;
+
 	// Update is called once per frame
 	public void Update () {
 
@@ -10,9 +12,9 @@ public partial class SecondaryFireScript : MonoBehaviour {
 	if (animation_bool == true)
 	{
 			animation.Play("staff attack");
+			animation_bool = false;
 	}
 	
-	// The flag is never reset here.
 	if(Input.GetButtonDown("Fire2"))
 	{
 			animation_bool = true;
