@@ -1,6 +1,6 @@
 // Does Unity's part: runs one frame of both scripts per line read.
 public class Frames {
-    public static void Main() {
+    public static void Main () {
         var primary = new NewBehaviourScript();
         var secondary = new SecondaryFireScript();
         string line;

@@ -5,15 +5,15 @@ namespace UnityEngine {
     }
 
     public class Animation {
-        public void Play(string name) {
+        public void Play (string name) {
             System.Console.WriteLine(name);
         }
     }
 
     public static class Input {
-        public static string pressed = "";
+        public static string pressed;
 
-        public static bool GetButtonDown(string buttonName) {
+        public static bool GetButtonDown (string buttonName) {
             return buttonName == pressed;
         }
     }
